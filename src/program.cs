@@ -23,7 +23,7 @@ namespace iLog
             }
             else if (args.Length == 0)
             {
-                logPath = Application.StartupPath + @"\iLog.csv";
+                logPath = System.IO.Path.Combine(Application.StartupPath, "iLog.csv");
             }
 
             Application.EnableVisualStyles();

@@ -9,6 +9,45 @@ namespace iLog
 {
     public partial class DataloggingForm : System.Windows.Forms.Form
     {
+        // Records of the open log, one per record
+        private int NumRecords;
+        private int NumSessions;
+        private double TimeScale;
+        private string SoftwareVersion;
+        private string CurrentFile;
+        private int[] Timestamp;
+        private int[] BattLevel;
+        private int[] Memory;
+        private double[] VCLevel;
+        private int[] LEQLevel;
+        private int[] Sessions;
+        private int[] ECMode;
+
+        // Statistics per memory, A to D
+        private double[] MeanVC;
+        private double[] MeanLEQ;
+        private double[] minVC;
+        private double[] maxVC;
+        private double[] minLEQ;
+        private double[] maxLEQ;
+
+        // What the context menus have drawn
+        private bool[] IsMean;
+        private bool[] RangeShown;
+        private bool[] MeanShown;
+        private bool[] SessionShown;
+
+        // Battery level axis labels
+        private string[] labels;
+
+        // Lifetime counts per memory and record counts per environment
+        private int memAcount, memBcount, memCcount, memDcount;
+        private int ecQuietCount, ecSpeechQCount, ecMusicCount, ecNoiseCount, ecSpeechNCount, ecWindCount, ecOffCount;
+
+        // Colours read from config.xml
+        private Color ColorA, ColorB, ColorC, ColorD, ColorLEQ, ColorVC, ColorBL;
+        private Color ColorQuiet, ColorSpQuiet, ColorMusic, ColorNoise, ColorSpNoise, ColorWind, ColorOff;
+
         public DataloggingForm(string path)
         {
             InitializeComponent();
