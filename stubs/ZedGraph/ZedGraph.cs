@@ -285,18 +285,8 @@ namespace ZedGraph
             }
         }
 
-        // The handler's text, else the value; a failing handler must not stop the painting
-        private string Format(GraphPane pane, double v, int index)
-        {
-            try
-            {
-                return ScaleFormatEvent?.Invoke(pane, this, v, index) ?? v.ToString("g");
-            }
-            catch (Exception)
-            {
-                return v.ToString("g");
-            }
-        }
+        // The handler's text, else the value
+        private string Format(GraphPane pane, double v, int index) => ScaleFormatEvent?.Invoke(pane, this, v, index) ?? v.ToString("g");
     }
 
     public abstract class CurveItem
@@ -448,8 +438,6 @@ namespace ZedGraph
 
         private bool IsPie => CurveList.Count > 0 && CurveList.TrueForAll(c => c is PieItem);
 
-        private static IEnumerable<PointPair> Finite(PointPairList points) => (points ?? new PointPairList()).Where(p => Math.Abs(p.X) < 1e300 && Math.Abs(p.Y) < 1e300);
-
         public LineItem AddCurve(string label, PointPairList points, Color color) => AddCurve(label, points, color, SymbolType.None);
 
         public LineItem AddCurve(string label, PointPairList points, Color color, SymbolType symbol) => Added(new LineItem(label, points, color, symbol));
@@ -466,7 +454,7 @@ namespace ZedGraph
         // Fits the automatic parts of the scales to the curves' points; Y2 has none
         public void AxisChange()
         {
-            List<PointPair> points = CurveList.SelectMany(c => Finite(c.Points)).ToList();
+            List<PointPair> points = CurveList.OfType<LineItem>().SelectMany(c => c.Points).ToList();
             bool any = points.Count > 0;
             XAxis.Scale.Fit(any ? points.Min(p => p.X) : 1, any ? points.Max(p => p.X) : 0);
             YAxis.Scale.Fit(any ? points.Min(p => p.Y) : 1, any ? points.Max(p => p.Y) : 0);
@@ -577,7 +565,7 @@ namespace ZedGraph
             foreach (LineItem line in CurveList.OfType<LineItem>())
             {
                 List<PointF> points = new List<PointF>();
-                foreach (PointPair p in Finite(line.Points))
+                foreach (PointPair p in line.Points)
                 {
                     PointF q = Transform(p.X, p.Y, CoordType.AxisXYScale);
                     if (line.Line.StepType == StepType.ForwardStep && points.Count > 0)
