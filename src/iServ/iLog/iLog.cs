@@ -534,6 +534,7 @@ namespace iLog
                         mydt3.Rows.Add(dlatestposition);
                         dsChanges = dsLatestPosition.GetChanges();
                         daLatestPosition.Update(dsChanges, "LatestPositions");
+                        mydt3.AcceptChanges();
                     }
 
                     mydebug = "Part 2";
@@ -606,6 +607,7 @@ namespace iLog
                         mydt.Rows.Add(djob);
                         dsChanges = dsJobs.GetChanges();
                         daJobs.Update(dsChanges, "Jobs");
+                        mydt.AcceptChanges();
                         intchange = -1;
                     }
 
@@ -617,7 +619,7 @@ namespace iLog
                 xmlreader.Close();
                 try
                 {
-                    FileSystem.Rename(myfile, backupexportdirectory + "\\" + Strings.Mid(myfile, Strings.InStrRev(myfile, "\\", -1, Microsoft.VisualBasic.CompareMethod.Binary) + 1));
+                    FileSystem.Rename(myfile, backupexportdirectory + Path.DirectorySeparatorChar + Strings.Mid(myfile, Strings.InStrRev(myfile, Path.DirectorySeparatorChar.ToString(), -1, Microsoft.VisualBasic.CompareMethod.Binary) + 1));
                 }
                 catch (System.Exception ex)
                 {
@@ -636,7 +638,7 @@ namespace iLog
 
                 try
                 {
-                    FileSystem.Rename(myfile, errorexportdirectory + "\\" + Strings.Mid(myfile, Strings.InStrRev(myfile, "\\", -1, Microsoft.VisualBasic.CompareMethod.Binary) + 1));
+                    FileSystem.Rename(myfile, errorexportdirectory + Path.DirectorySeparatorChar + Strings.Mid(myfile, Strings.InStrRev(myfile, Path.DirectorySeparatorChar.ToString(), -1, Microsoft.VisualBasic.CompareMethod.Binary) + 1));
                 }
                 catch (System.Exception ex3)
                 {
@@ -671,7 +673,7 @@ namespace iLog
 
             while (System.IO.Directory.GetFiles(exportdirectory, "*.XML").Length > 0)
             {
-                ProcessXMLFile(System.IO.Directory.GetFiles(exportdirectory, "*.xml")[0]);
+                ProcessXMLFile(System.IO.Directory.GetFiles(exportdirectory, "*.XML")[0]);
                 i += 1;
                 if (i > processcount) { break; };
             }
