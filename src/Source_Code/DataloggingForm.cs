@@ -182,6 +182,10 @@ namespace iLog
 				RangeShown = new bool[4];
 				MeanShown = new bool[4];
 				SessionShown = new bool[2];
+				minVC = new double[4] { 0, 0, 0, 0 };
+				maxVC = new double[4] { -47.1, -47.1, -47.1, -47.1 };
+				minLEQ = new double[4] { 100, 100, 100, 100 };
+				maxLEQ = new double[4] { 55, 55, 55, 55 };
 
 				//Go parse the file
 				parseLog( dlgOpen.FileName );
