@@ -109,18 +109,11 @@ namespace ZedGraph
                 return (g ?? measurer).MeasureString(text ?? "", font);
         }
 
-        // Draws text aligned on at, turned by angle degrees; box paints the fill and border
-        internal void Draw(Graphics g, string text, PointF at, AlignH h, AlignV v, bool box = false, float angle = 0)
+        // Draws text aligned on at; box paints the fill and border
+        internal void Draw(Graphics g, string text, PointF at, AlignH h, AlignV v, bool box = false)
         {
             if (string.IsNullOrEmpty(text))
                 return;
-            GraphicsState state = g.Save();
-            if (angle != 0)
-            {
-                g.TranslateTransform(at.X, at.Y);
-                g.RotateTransform(angle);
-                at = PointF.Empty;
-            }
             using (Font font = MakeFont())
             using (Brush brush = new SolidBrush(FontColor))
             using (StringFormat format = new StringFormat { Alignment = StringAlignment })
@@ -136,7 +129,6 @@ namespace ZedGraph
                 }
                 g.DrawString(text, font, brush, r, format);
             }
-            g.Restore(state);
         }
     }
 
@@ -485,14 +477,10 @@ namespace ZedGraph
                 return;
             }
             float width = YAxis.Labels(this).Select(l => YAxis.Scale.FontSpec.Measure(g, l.Value).Width).DefaultIfEmpty().Max();
-            if (YAxis.Title.Shown)
-                width += YAxis.Title.FontSpec.Measure(g, YAxis.Title.Text).Height;
             left += Math.Max(YAxis.MinSpace, width + 8);
             right -= Math.Max(Y2Axis.MinSpace, 10);
             top += 8;
-            bottom -= 8 + (XAxis.Scale.IsVisible ? XAxis.Scale.FontSpec.Measure(g, "0").Height : 0);
-            if (XAxis.Title.Shown)
-                bottom -= XAxis.Title.FontSpec.Measure(g, XAxis.Title.Text).Height;
+            bottom -= 8;
             Chart.Rect = new RectangleF(left, top, Math.Max(0, right - left), Math.Max(0, bottom - top));
         }
 
@@ -540,7 +528,7 @@ namespace ZedGraph
             }
         }
 
-        // The frame, the labels at each step and the titles, then each line through its points
+        // The frame and the Y labels at each step, then each line through its points
         // (steps for ForwardStep), clipped to the chart
         private void PaintAxesAndCurves(Graphics g, RectangleF c)
         {
@@ -551,16 +539,6 @@ namespace ZedGraph
                 g.DrawLine(Pens.Black, c.Left - 4, y, c.Left, y);
                 YAxis.Scale.FontSpec.Draw(g, label.Value, new PointF(c.Left - 6, y), AlignH.Right, AlignV.Center);
             }
-            foreach (KeyValuePair<double, string> label in XAxis.Labels(this))
-            {
-                float x = XAxis.Scale.ToPixel(label.Key, c.Left, c.Right);
-                g.DrawLine(Pens.Black, x, c.Bottom, x, c.Bottom + 4);
-                XAxis.Scale.FontSpec.Draw(g, label.Value, new PointF(x, c.Bottom + 5), AlignH.Center, AlignV.Top);
-            }
-            if (YAxis.Title.Shown)
-                YAxis.Title.FontSpec.Draw(g, YAxis.Title.Text, new PointF(Rect.Left + Margin.Left, c.Top + c.Height / 2), AlignH.Center, AlignV.Top, false, -90);
-            if (XAxis.Title.Shown)
-                XAxis.Title.FontSpec.Draw(g, XAxis.Title.Text, new PointF(c.Left + c.Width / 2, Rect.Bottom - Margin.Bottom), AlignH.Center, AlignV.Bottom);
             g.SetClip(c);
             foreach (LineItem line in CurveList.OfType<LineItem>())
             {
