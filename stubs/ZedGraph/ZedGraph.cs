@@ -13,12 +13,12 @@ namespace ZedGraph
 {
     public enum SymbolType { None, Circle, Diamond, Square }
     public enum StepType { NonStep, ForwardStep }
-    public enum LegendPos { Top, TopCenter }
+    public enum LegendPos { TopCenter }
     public enum AlignH { Left, Center, Right }
     public enum AlignV { Top, Center, Bottom }
     public enum CoordType
     {
-        AxisXYScale, AxisXY2Scale, PaneFraction, ChartFraction, XChartFractionYPaneFraction,
+        AxisXYScale, AxisXY2Scale, PaneFraction, XChartFractionYPaneFraction,
         XChartFractionY2Scale, XChartFractionYScale, XScaleYChartFraction
     }
     // Objects not in front are painted after the chart fill, before the curves
@@ -87,7 +87,6 @@ namespace ZedGraph
         public float Size { get; set; }
         public bool IsBold { get; set; }
         public bool IsItalic { get; set; }
-        public Color FontColor { get; set; } = Color.Black;
         public Fill Fill { get; set; } = new Fill(Color.White);
         public Border Border { get; set; } = new Border();
         public StringAlignment StringAlignment { get; set; } = StringAlignment.Center;
@@ -115,7 +114,6 @@ namespace ZedGraph
             if (string.IsNullOrEmpty(text))
                 return;
             using (Font font = MakeFont())
-            using (Brush brush = new SolidBrush(FontColor))
             using (StringFormat format = new StringFormat { Alignment = StringAlignment })
             {
                 SizeF size = g.MeasureString(text, font);
@@ -127,7 +125,7 @@ namespace ZedGraph
                     Fill.Paint(g, r);
                     Border.Paint(g, r);
                 }
-                g.DrawString(text, font, brush, r, format);
+                g.DrawString(text, font, Brushes.Black, r, format);
             }
         }
     }
@@ -205,9 +203,9 @@ namespace ZedGraph
         public double Min { get => min; set { min = value; MinAuto = false; } }
         public double Max { get => max; set { max = value; MaxAuto = false; } }
         public double MajorStep { get => majorStep; set { majorStep = value; MajorStepAuto = false; } }
-        public bool MinAuto { get; set; } = true;
+        internal bool MinAuto { get; set; } = true;
         public bool MaxAuto { get; set; } = true;
-        public bool MajorStepAuto { get; set; } = true;
+        internal bool MajorStepAuto { get; set; } = true;
         public double MinorStep { get; set; } = 0.1;
         public double MaxGrace { get; set; } = 0.1;
         public bool IsSkipLastLabel { get; set; }
@@ -611,7 +609,7 @@ namespace ZedGraph
     {
         public delegate void ContextMenuBuilderEventHandler(ZedGraphControl sender, ContextMenuStrip menuStrip, Point mousePt, ContextMenuObjectState objState);
 
-        public enum ContextMenuObjectState { Background, Inactive, Active }
+        public enum ContextMenuObjectState { Background }
 
         // Raised each time the context menu opens, after the default items are in
         public event ContextMenuBuilderEventHandler ContextMenuBuilder;
