@@ -219,7 +219,7 @@ namespace iLog
             textMemory.FontSpec.Border.IsVisible = false;
             textMemory.FontSpec.IsBold = true;
             textMemory.FontSpec.IsItalic = true;
-            textMemory.Location.CoordinateFrame = CoordType.XChartFractionYPaneFraction;
+            textMemory.Location.CoordinateFrame = CoordType.XChartFractionYScale;
             textMemory.IsClippedToChartRect = true;
             textMemory.FontSpec.Size = 12;
             myPane.GraphObjList.Add(textMemory);
@@ -304,7 +304,7 @@ namespace iLog
                 textEnv.FontSpec.Border.IsVisible = false;
                 textEnv.FontSpec.IsBold = true;
                 textEnv.FontSpec.IsItalic = true;
-                textEnv.Location.CoordinateFrame = CoordType.XChartFractionYPaneFraction;
+                textEnv.Location.CoordinateFrame = CoordType.XChartFractionYScale;
                 textEnv.IsClippedToChartRect = true;
                 textEnv.FontSpec.Size = 12;
                 myPane.GraphObjList.Add(textEnv);
@@ -461,7 +461,7 @@ namespace iLog
                     
                     LineObj line = new LineObj(Color.DarkGray, memCount * TimeScale, 0, memCount * TimeScale, 1);
                     line.IsClippedToChartRect = true;
-                    line.Location.CoordinateFrame = CoordType.XChartFractionY2Scale;
+                    line.Location.CoordinateFrame = CoordType.XScaleYChartFraction;
                     line.Line.Width = 1.5f;
                     line.ZOrder = ZOrder.D_BehindAxis;
                     

@@ -107,6 +107,21 @@ namespace iLog.Tests
         }
 
         [Fact]
+        public void MemoryChartMarksWhereOtherMemoriesCameBetween()
+        {
+            // Memory A, B, then A again: the separator stands after two records of A, at 2.56 of 3.84 hours
+            using (DataloggingForm form = Open("--Version 2.0--\n0,12,0,-10,60,0\n1,12,0,-10,60,0\n2,12,1,-10,60,0\n3,12,0,-10,60,0\n4,12,0,-10,60,0\n10,20,30,40\n1124\n"))
+            {
+                ZedGraphControl zgc = Find<ZedGraphControl>(form, "zedGraphControlMemA");
+                RectangleF chart = zgc.MasterPane.PaneList[1].Chart.Rect;
+                Bitmap bitmap = new Bitmap(zgc.Width, zgc.Height);
+                zgc.DrawToBitmap(bitmap, new Rectangle(Point.Empty, zgc.Size));
+                int x = (int)Math.Round(chart.Left + chart.Width * 2 / 3);
+                Assert.Contains(Color.DarkGray.ToArgb(), Enumerable.Range(x - 1, 3).Select(i => bitmap.GetPixel(i, (int)(chart.Top + chart.Height / 2)).ToArgb()));
+            }
+        }
+
+        [Fact]
         public void MemoryMenuShowsMeanAndRangeAndClearsThem()
         {
             using (DataloggingForm form = Open(Log20))
