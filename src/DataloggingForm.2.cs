@@ -133,7 +133,7 @@ namespace iLog
                 box.Location.CoordinateFrame = CoordType.XChartFractionYScale;
                 zgc.MasterPane.PaneList[1].GraphObjList.Add(box);
 
-                TextObj volumerange = new TextObj("Range", 0.95f, 0 - ((maxRead - minRead) / 2));
+                TextObj volumerange = new TextObj("Range", 0.95f, maxRead - ((maxRead - minRead) / 2));
                 volumerange.Location.AlignH = AlignH.Right;
                 volumerange.Location.AlignV = AlignV.Center;
                 volumerange.FontSpec.Fill.IsVisible = false;
@@ -153,7 +153,7 @@ namespace iLog
                 box2.Location.CoordinateFrame = CoordType.XChartFractionYScale;
                 zgc.MasterPane.PaneList[0].GraphObjList.Add(box2);
 
-                TextObj ambientrange = new TextObj("Range", 0.95f, 55 + ((maxRead2 - minRead2) / 2));
+                TextObj ambientrange = new TextObj("Range", 0.95f, minRead2 + ((maxRead2 - minRead2) / 2));
                 ambientrange.Location.AlignH = AlignH.Right;
                 ambientrange.Location.AlignV = AlignV.Center;
                 ambientrange.FontSpec.Fill.IsVisible = false;
@@ -403,7 +403,7 @@ namespace iLog
                 if (count[i] != 0)
                 {
                     MeanVC[i] = sum_vc[i] / count[i];
-                    MeanLEQ[i] = sum_leq[i] / count[i];
+                    MeanLEQ[i] = (double)sum_leq[i] / count[i];
                 }
                 else
                 {

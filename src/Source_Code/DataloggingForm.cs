@@ -258,136 +258,154 @@ namespace iLog
 			if(flength <= 3)
 			{
 				MessageBox.Show("The log is empty!");
+				NumRecords = 0;
+				memAcount = memBcount = memCcount = memDcount = 0;
 				return;
 			}
 
 			System.IO.FileStream fs = new System.IO.FileStream(filename, System.IO.FileMode.Open, System.IO.FileAccess.Read);
 			System.IO.StreamReader sr = new System.IO.StreamReader(fs);
-			NumSessions = 0;
-			
-			//Local vars to hold the start of a stretch of data. Used to fill
-			//  in missed records due to charging or battery changes
-			int start_time = 0;
-			int start_batt = 0;
-			int start_memory = 0;
-			double start_vc = 0;
-			int start_leq = 0;
-			int start_mode = 14;
-			//Local vars to hold the current record
-			int go = 0;
-			int batt = 0;
-			int memory = 0;
-			double vc = 0;
-			int leq = 0;
-			int mode = 14;
-			string line;
-			int index = 0,count = 0;
-			SoftwareVersion = sr.ReadLine();
-			count++;
-
-			while((line = sr.ReadLine()) != null)
+			try
 			{
+				NumSessions = 0;
+			
+				//Local vars to hold the start of a stretch of data. Used to fill
+				//  in missed records due to charging or battery changes
+				int start_time = 0;
+				int start_batt = 0;
+				int start_memory = 0;
+				double start_vc = 0;
+				int start_leq = 0;
+				int start_mode = 14;
+				//Local vars to hold the current record
+				int go = 0;
+				int batt = 0;
+				int memory = 0;
+				double vc = 0;
+				int leq = 0;
+				int mode = 14;
+				string line;
+				int index = 0,count = 0;
+				SoftwareVersion = sr.ReadLine();
 				count++;
-				string[] words = line.Split(',');
-				
-				//Go read the words into the variables
-				go = int.Parse(words[0]);
-				batt = int.Parse(words[1]);
-				memory = int.Parse(words[2]);
-				vc = double.Parse(words[3]);
-				leq = int.Parse(words[4]);
 
-				if(SoftwareVersion == "--Version 2.0--")
-					mode = int.Parse(words[5]);				
-
-				if(index == 0)
+				while((line = sr.ReadLine()) != null)
 				{
-					start_time = go;
-					start_batt = batt;
-					start_memory = memory;
-					start_vc = vc;
-					start_leq = leq;
-					
+					count++;
+					string[] words = line.Split(',');
+				
+					//Go read the words into the variables
+					go = int.Parse(words[0]);
+					batt = int.Parse(words[1]);
+					memory = int.Parse(words[2]);
+					vc = double.Parse(words[3], System.Globalization.CultureInfo.InvariantCulture);
+					leq = int.Parse(words[4]);
+
 					if(SoftwareVersion == "--Version 2.0--")
-						start_mode = mode;
-				}
+						mode = int.Parse(words[5]);				
 
-				//When a go jumps to 0, it must be a battery change or logging restarted
-				if(go == 0)
-				{
-					//Increment the NumSessions for the pie chart
-					Sessions[NumSessions] = index;
-					NumSessions++;
-				}
+					if(index == 0)
+					{
+						start_time = go;
+						start_batt = batt;
+						start_memory = memory;
+						start_vc = vc;
+						start_leq = leq;
+					
+						if(SoftwareVersion == "--Version 2.0--")
+							start_mode = mode;
+					}
+
+					//When a go jumps to 0, it must be a battery change or logging restarted
+					if(go == 0)
+					{
+						//Increment the NumSessions for the pie chart
+						Sessions[NumSessions] = index;
+						NumSessions++;
+					}
 
 				
-				int hold = 0;
-				//When we have a jump, we need to figure out how many records were lost and fill
-				if(go > start_time)
-					hold = go-start_time;
-				else if(go < start_time)
-					hold = go;
-				else
-					hold = 0;
+					int hold = 0;
+					//When we have a jump, we need to figure out how many records were lost and fill
+					if(go > start_time)
+						hold = go-start_time;
+					else if(go < start_time)
+						hold = go;
+					else
+						hold = 0;
 				
-				//We have a jump, so we need to fill in the data we missed with the current record
-				while(hold > 1)
-				{							
+					//We have a jump, so we need to fill in the data we missed with the current record
+					while(hold > 1)
+					{							
+						Timestamp[index] = index;
+						BattLevel[index] = batt;
+						Memory[index] = memory;
+						VCLevel[index] = vc;
+						LEQLevel[index] = leq;
+					
+						if (SoftwareVersion == "--Version 2.0--")
+							ECMode[index] = mode;
+					
+						hold=hold-1;							
+						index++;
+					}
+
+					//A repeated 63 fills in 62 records with the previous values
+					if(go == start_time && go == 63 && index != 0)
+					{
+						for(int fill = 0; fill < 62; fill++)
+						{
+							Timestamp[index] = index;
+							BattLevel[index] = start_batt;
+							Memory[index] = start_memory;
+							VCLevel[index] = start_vc;
+							LEQLevel[index] = start_leq;
+
+							if (SoftwareVersion == "--Version 2.0--")
+								ECMode[index] = start_mode;
+
+							index++;
+						}
+					}
+
 					Timestamp[index] = index;
 					BattLevel[index] = batt;
 					Memory[index] = memory;
 					VCLevel[index] = vc;
 					LEQLevel[index] = leq;
-					
-					if (SoftwareVersion == "--Version 2.0--")
+
+					if(SoftwareVersion == "--Version 2.0--")
 						ECMode[index] = mode;
-					
-					hold=hold-1;							
+				
+					//Reset the old values
+					start_time = go;
+					start_batt = batt;
+					start_memory = memory;
+					start_vc = vc;
+					start_leq = leq;
+				
+					if(SoftwareVersion == "--Version 2.0--")
+						start_mode = mode;
 					index++;
-				}
 
-				//A repeated 63 fills in 62 records with the previous values
-				if(go == start_time && go == 63 && index != 0)
-				{
-					for(int fill = 0; fill < 62; fill++)
+					//Check where we are in the file
+					if(SoftwareVersion == "--Version 1.0--")
 					{
-						Timestamp[index] = index;
-						BattLevel[index] = start_batt;
-						Memory[index] = start_memory;
-						VCLevel[index] = start_vc;
-						LEQLevel[index] = start_leq;
-
-						if (SoftwareVersion == "--Version 2.0--")
-							ECMode[index] = start_mode;
-
-						index++;
+						if(count == flength-1)
+						{
+							line = sr.ReadLine();
+							words = null;
+							words = line.Split(',');
+							memAcount = int.Parse(words[0]);
+							memBcount = int.Parse(words[1]);
+							memCcount = int.Parse(words[2]);
+							memDcount = int.Parse(words[3]);
+							break;
+						}
+						else //give a default value to make the version 1.0 work
+							TimeScale = 0.25;
 					}
-				}
-
-				Timestamp[index] = index;
-				BattLevel[index] = batt;
-				Memory[index] = memory;
-				VCLevel[index] = vc;
-				LEQLevel[index] = leq;
-
-				if(SoftwareVersion == "--Version 2.0--")
-					ECMode[index] = mode;
-				
-				//Reset the old values
-				start_time = go;
-				start_batt = batt;
-				start_memory = memory;
-				start_vc = vc;
-				start_leq = leq;
-				
-				if(SoftwareVersion == "--Version 2.0--")
-					start_mode = mode;
-				index++;
-
-				//Check where we are in the file
-				if(SoftwareVersion == "--Version 1.0--")
-				{
-					if(count == flength-1)
+					else if(count == flength-2)
 					{
 						line = sr.ReadLine();
 						words = null;
@@ -396,33 +414,22 @@ namespace iLog
 						memBcount = int.Parse(words[1]);
 						memCcount = int.Parse(words[2]);
 						memDcount = int.Parse(words[3]);
+						line = sr.ReadLine();
+						words = null;
+						words = line.Split(',');
+						int index2 = int.Parse(words[0]);
+						TimeScale = (index2+1)*4.096/3600; //4.096s*N/3600s
 						break;
 					}
-					else //give a default value to make the version 1.0 work
-						TimeScale = 0.25;
 				}
-				else if(count == flength-2)
-				{
-					line = sr.ReadLine();
-					words = null;
-					words = line.Split(',');
-					memAcount = int.Parse(words[0]);
-					memBcount = int.Parse(words[1]);
-					memCcount = int.Parse(words[2]);
-					memDcount = int.Parse(words[3]);
-					line = sr.ReadLine();
-					words = null;
-					words = line.Split(',');
-					int index2 = int.Parse(words[0]);
-					TimeScale = (index2+1)*4.096/3600; //4.096s*N/3600s
-					break;
-				}
-			}
 			
-			NumRecords = index;
-
-			sr.Close();
-			fs.Close();
+				NumRecords = index;
+			}
+			finally
+			{
+				sr.Close();
+				fs.Close();
+			}
 		}
 		
 		// Count the number of battery changes in the log
