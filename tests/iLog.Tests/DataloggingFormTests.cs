@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using System.Xml;
 using Xunit;
 using ZedGraph;
+using Label = System.Windows.Forms.Label;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
@@ -109,14 +110,15 @@ namespace iLog.Tests
         [Fact]
         public void MemoryChartMarksWhereOtherMemoriesCameBetween()
         {
-            // Memory A, B, then A again: the separator stands after two records of A, at 2.56 of 3.84 hours
+            // Memory A, B, then A again: the separator stands after two records of A, at 2.56 hours
             using (DataloggingForm form = Open("--Version 2.0--\n0,12,0,-10,60,0\n1,12,0,-10,60,0\n2,12,1,-10,60,0\n3,12,0,-10,60,0\n4,12,0,-10,60,0\n10,20,30,40\n1124\n"))
             {
                 ZedGraphControl zgc = Find<ZedGraphControl>(form, "zedGraphControlMemA");
-                RectangleF chart = zgc.MasterPane.PaneList[1].Chart.Rect;
+                GraphPane pane = zgc.MasterPane.PaneList[1];
                 Bitmap bitmap = new Bitmap(zgc.Width, zgc.Height);
                 zgc.DrawToBitmap(bitmap, new Rectangle(Point.Empty, zgc.Size));
-                int x = (int)Math.Round(chart.Left + chart.Width * 2 / 3);
+                RectangleF chart = pane.Chart.Rect;
+                int x = (int)Math.Round(pane.XAxis.Scale.Transform(2.56));
                 Assert.Contains(Color.DarkGray.ToArgb(), Enumerable.Range(x - 1, 3).Select(i => bitmap.GetPixel(i, (int)(chart.Top + chart.Height / 2)).ToArgb()));
             }
         }
@@ -181,7 +183,7 @@ namespace iLog.Tests
                 foreach (string chart in new[] { "zedGraphControlPie", "zedGraphControlPieEnv" })
                 {
                     ToolStripItemCollection items = OpenMenu(Find<ZedGraphControl>(form, chart));
-                    Assert.Equal(new[] { "show_val" }, items.Cast<ToolStripItem>().Select(i => (string)i.Tag));
+                    Assert.Equal(new[] { "copy", "save_as", "page_setup", "print", "show_val" }, items.Cast<ToolStripItem>().Select(i => (string)i.Tag));
                 }
             }
         }
