@@ -417,8 +417,8 @@ namespace iLog
 						line = sr.ReadLine();
 						words = null;
 						words = line.Split(',');
-						int index2 = int.Parse(words[0]);
-						TimeScale = (index2+1)*4.096/3600; //4.096s*N/3600s
+						int recordInterval = int.Parse(words[0]);
+						TimeScale = (recordInterval+1)*4.096/3600; //4.096s*N/3600s
 						break;
 					}
 				}

@@ -227,7 +227,7 @@ namespace iLog
             // Create Curves for each type of environment.
             if (SoftwareVersion == "--Version 2.0--")
             {
-                LineItem envCurveNA = myPane.AddCurve("Off", PointListECOff, ColorOff);
+                LineItem envCurveOff = myPane.AddCurve("Off", PointListECOff, ColorOff);
                 LineItem envCurveQuiet = myPane.AddCurve("Quiet", PointListECQuiet, ColorQuiet);
                 LineItem envCurveSpQuiet = myPane.AddCurve("Speech in Quiet", PointListECSpeechQ, ColorSpQuiet);
                 LineItem envCurveMusic = myPane.AddCurve("Music", PointListECMusic, ColorMusic);
@@ -242,7 +242,7 @@ namespace iLog
                 envCurveNoise.Label.IsVisible = false;
                 envCurveSpNoise.Label.IsVisible = false;
                 envCurveWind.Label.IsVisible = false;
-                envCurveNA.Label.IsVisible = false;
+                envCurveOff.Label.IsVisible = false;
 
                 labelAllQuiet.Visible = true;
                 labelAllSpQuiet.Visible = true;
@@ -278,7 +278,7 @@ namespace iLog
                 envCurveNoise.Line.Fill = new Fill(ColorNoise);
                 envCurveSpNoise.Line.Fill = new Fill(ColorSpNoise);
                 envCurveWind.Line.Fill = new Fill(ColorWind);
-                envCurveNA.Line.Fill = new Fill(ColorOff);
+                envCurveOff.Line.Fill = new Fill(ColorOff);
 
                 // Hide Symbols and show step style 
                 envCurveQuiet.Symbol.IsVisible = false;
@@ -287,14 +287,14 @@ namespace iLog
                 envCurveNoise.Symbol.IsVisible = false;
                 envCurveSpNoise.Symbol.IsVisible = false;
                 envCurveWind.Symbol.IsVisible = false;
-                envCurveNA.Symbol.IsVisible = false;
+                envCurveOff.Symbol.IsVisible = false;
                 envCurveQuiet.Line.StepType = StepType.ForwardStep;
                 envCurveSpQuiet.Line.StepType = StepType.ForwardStep;
                 envCurveMusic.Line.StepType = StepType.ForwardStep;
                 envCurveNoise.Line.StepType = StepType.ForwardStep;
                 envCurveSpNoise.Line.StepType = StepType.ForwardStep;
                 envCurveWind.Line.StepType = StepType.ForwardStep;
-                envCurveNA.Line.StepType = StepType.ForwardStep;
+                envCurveOff.Line.StepType = StepType.ForwardStep;
 
                 //Create Title for Environment graph
                 TextObj textEnv = new TextObj("Environment", .5, 34, CoordType.AxisXY2Scale, AlignH.Right, AlignV.Center);

@@ -569,18 +569,18 @@ namespace iLog
 
             foreach (XmlNode node in colors)
             {
-                XmlElement carAttsElement = (XmlElement)node;
+                XmlElement colorElement = (XmlElement)node;
                 string name = "";
                 string red = "";
                 string green = "";
                 string blue = "";
 
-                if (carAttsElement.HasAttributes)
+                if (colorElement.HasAttributes)
                 {
-                    name = carAttsElement.Attributes["name"].InnerText;
-                    red = carAttsElement.Attributes["red"].InnerText;
-                    green = carAttsElement.Attributes["green"].InnerText;
-                    blue = carAttsElement.Attributes["blue"].InnerText;
+                    name = colorElement.Attributes["name"].InnerText;
+                    red = colorElement.Attributes["red"].InnerText;
+                    green = colorElement.Attributes["green"].InnerText;
+                    blue = colorElement.Attributes["blue"].InnerText;
 
                     switch (name)
                     {

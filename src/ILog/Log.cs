@@ -37,7 +37,7 @@ namespace ILog
                 XmlDocument xmldoc = new XmlDocument();
                 XmlNode xmlnode;
                 XmlElement xmlRecord;
-                string xmlmessage;
+                string xmllevel;
                 
                 if (string.IsNullOrEmpty(logfile))
                     return;
@@ -57,25 +57,25 @@ namespace ILog
                 }
 
                 xmlRecord = xmldoc.CreateElement("LogMessage");
-                xmlmessage = string.Empty;
+                xmllevel = string.Empty;
                 
                 switch(level)
                 {
                     case LogLevel.I:
-                        xmlmessage = "I";
+                        xmllevel = "I";
                         break;
                     case LogLevel.W:
-                        xmlmessage = "W";
+                        xmllevel = "W";
                         break;
                     case LogLevel.E:
-                        xmlmessage = "E";
+                        xmllevel = "E";
                         break;
                     case LogLevel.F:
-                        xmlmessage = "F";
+                        xmllevel = "F";
                         break;
                 }
 
-                xmlRecord.InnerXml = logmessage(xmlmessage, location, detail);
+                xmlRecord.InnerXml = logmessage(xmllevel, location, detail);
 
                 xmlnode.AppendChild(xmlRecord);
 
