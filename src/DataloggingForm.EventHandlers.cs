@@ -276,14 +276,14 @@ namespace iLog
 				int start_memory = 0;
 				double start_vc = 0;
 				int start_leq = 0;
-				int start_mode = 14;
+				int start_mode = (int)ECModeOptions.OffMode;
 				//Local vars to hold the current record
 				int go = 0;
 				int batt = 0;
 				int memory = 0;
 				double vc = 0;
 				int leq = 0;
-				int mode = 14;
+				int mode = (int)ECModeOptions.OffMode;
 				string line;
 				int index = 0,count = 0;
 				SoftwareVersion = sr.ReadLine();

@@ -108,7 +108,7 @@ namespace iLog
             {
                 for (int i = 0; i < NumRecords; i++)
                 {
-                    if (ECMode[i] == 0)
+                    if (ECMode[i] == (int)ECModeOptions.QuietMode)
                     {
                         PointListECQuiet.Add(i * TimeScale, 28);
                     }
@@ -116,7 +116,7 @@ namespace iLog
                     {
                         PointListECQuiet.Add(i * TimeScale, 20);
                     }
-                    if (ECMode[i] == 2)
+                    if (ECMode[i] == (int)ECModeOptions.SpeechInQuietMode)
                     {
                         PointListECSpeechQ.Add(i * TimeScale, 28);
                     }
@@ -124,7 +124,7 @@ namespace iLog
                     {
                         PointListECSpeechQ.Add(i * TimeScale, 20);
                     }
-                    if (ECMode[i] == 4)
+                    if (ECMode[i] == (int)ECModeOptions.MusicMode)
                     {
                         PointListECMusic.Add(i * TimeScale, 28);
                     }
@@ -132,7 +132,7 @@ namespace iLog
                     {
                         PointListECMusic.Add(i * TimeScale, 20);
                     }
-                    if (ECMode[i] == 8)
+                    if (ECMode[i] == (int)ECModeOptions.NoiseMode)
                     {
                         PointListECNoise.Add(i * TimeScale, 28);
                     }
@@ -140,7 +140,7 @@ namespace iLog
                     {
                         PointListECNoise.Add(i * TimeScale, 20);
                     }
-                    if (ECMode[i] == 10)
+                    if (ECMode[i] == (int)ECModeOptions.SpeechInNoiseMode)
                     {
                         PointListECSpeechN.Add(i * TimeScale, 28);
                     }
@@ -156,7 +156,7 @@ namespace iLog
                     {
                         PointListECWind.Add(i * TimeScale, 20);
                     }
-                    if (ECMode[i] == 14)
+                    if (ECMode[i] == (int)ECModeOptions.OffMode)
                     {
                         PointListECOff.Add(i * TimeScale, 28);
                     }
