@@ -59,15 +59,14 @@ namespace iLog
 			pane.Legend.IsVisible = false;
 
 			//Sum the total hours
-			double total = 0;
-			total = ecQuietCount + ecSpeechQCount + ecMusicCount + ecNoiseCount + ecSpeechNCount + ecWindCount + ecOffCount;
+			double total = ecQuietCount + ecSpeechQCount + ecMusicCount + ecNoiseCount + ecSpeechNCount + ecWindCount + ecOffCount;
 
 			// Quiet
 			if ( ecQuietCount > 0 )
 			{
 				PieItem segment1;
-				segment1 = pane.AddPieSlice((double)ecQuietCount, ColorQuiet, Color.White, 100.0f, 0.0, " Quiet " );
-				labelPieQuiet.Text = "Quiet,  " + (ecQuietCount * TimeScale).ToString("f1") + "hr, " + ((double)ecQuietCount / total * 100.0).ToString("f1") + "%";
+				segment1 = pane.AddPieSlice(ecQuietCount, ColorQuiet, Color.White, 100.0f, 0.0, " Quiet " );
+				labelPieQuiet.Text = "Quiet,  " + (ecQuietCount * TimeScale).ToString("f1") + "hr, " + (ecQuietCount / total * 100.0).ToString("f1") + "%";
 				segment1.LabelDetail.FontSpec.Size = 12f;
 				segment1.LabelDetail.Location.AlignH = AlignH.Right;
 				segment1.Fill = new Fill(ColorQuiet);
@@ -77,8 +76,8 @@ namespace iLog
 			if ( ecSpeechQCount > 0 )
 			{
 				PieItem segment1a;			
-				segment1a = pane.AddPieSlice((double)ecSpeechQCount, ColorSpQuiet, Color.White, 100.0f, 0.0, " Speech in Quiet " );
-				labelPieSpQuiet.Text = "Speech in Quiet,  " + (ecSpeechQCount * TimeScale).ToString("f1") + "hr, " + ((double)ecSpeechQCount / total * 100.0).ToString("f1") + "%";
+				segment1a = pane.AddPieSlice(ecSpeechQCount, ColorSpQuiet, Color.White, 100.0f, 0.0, " Speech in Quiet " );
+				labelPieSpQuiet.Text = "Speech in Quiet,  " + (ecSpeechQCount * TimeScale).ToString("f1") + "hr, " + (ecSpeechQCount / total * 100.0).ToString("f1") + "%";
 				segment1a.LabelDetail.FontSpec.Size = 12f;
 				segment1a.LabelDetail.Location.AlignH = AlignH.Right;
 				segment1a.Fill = new Fill( ColorSpQuiet );
@@ -87,8 +86,8 @@ namespace iLog
 			if ( ecMusicCount > 0 )
 			{
 				PieItem segment2;
-				segment2 = pane.AddPieSlice((double)ecMusicCount, ColorMusic, Color.White, 100.0f, 0.0, " Music " );
-				labelPieMusic.Text = "Music,  " + (ecMusicCount * TimeScale).ToString("f1") + "hr, " + ((double)ecMusicCount / total * 100.0).ToString("f1") + "%";
+				segment2 = pane.AddPieSlice(ecMusicCount, ColorMusic, Color.White, 100.0f, 0.0, " Music " );
+				labelPieMusic.Text = "Music,  " + (ecMusicCount * TimeScale).ToString("f1") + "hr, " + (ecMusicCount / total * 100.0).ToString("f1") + "%";
 				segment2.LabelDetail.FontSpec.Size = 12f;
 				segment2.LabelDetail.Location.AlignH = AlignH.Right;
 				segment2.Fill = new Fill(ColorMusic);
@@ -97,8 +96,8 @@ namespace iLog
 			if ( ecNoiseCount > 0 )
 			{ 
 				PieItem segment3;
-				segment3 = pane.AddPieSlice((double)ecNoiseCount, ColorNoise, Color.White, 100.0f, 0.0, " Noise " );
-				labelPieNoise.Text = "Noise,  " + (ecNoiseCount * TimeScale).ToString("f1") + "hr, " + ((double)ecNoiseCount / total * 100.0).ToString("f1") + "%";
+				segment3 = pane.AddPieSlice(ecNoiseCount, ColorNoise, Color.White, 100.0f, 0.0, " Noise " );
+				labelPieNoise.Text = "Noise,  " + (ecNoiseCount * TimeScale).ToString("f1") + "hr, " + (ecNoiseCount / total * 100.0).ToString("f1") + "%";
 				segment3.LabelDetail.FontSpec.Size = 12f;
 				segment3.LabelDetail.Location.AlignH = AlignH.Right;
 				segment3.Fill = new Fill( ColorNoise );
@@ -107,8 +106,8 @@ namespace iLog
 			if ( ecSpeechNCount > 0 )
 			{
 				PieItem segment3a;
-				segment3a = pane.AddPieSlice((double)ecSpeechNCount, ColorSpNoise, Color.White, 100.0f, 0.0, " Speech in Noise " );
-				labelPieSpNoise.Text = "Speech in Noise,  " + (ecSpeechNCount * TimeScale).ToString("f1") + "hr, " + ((double)ecSpeechNCount / total * 100.0).ToString("f1") + "%";
+				segment3a = pane.AddPieSlice(ecSpeechNCount, ColorSpNoise, Color.White, 100.0f, 0.0, " Speech in Noise " );
+				labelPieSpNoise.Text = "Speech in Noise,  " + (ecSpeechNCount * TimeScale).ToString("f1") + "hr, " + (ecSpeechNCount / total * 100.0).ToString("f1") + "%";
 				segment3a.LabelDetail.FontSpec.Size = 12f;
 				segment3a.LabelDetail.Location.AlignH = AlignH.Right;
 				segment3a.Fill = new Fill( ColorSpNoise );
@@ -117,8 +116,8 @@ namespace iLog
 			if ( ecWindCount > 0 )
 			{ 
 				PieItem segment4;
-				segment4 = pane.AddPieSlice((double)ecWindCount, ColorWind, Color.White, 100.0f, 0.0, " Wind " );
-				labelPieWind.Text = "Wind,  " + (ecWindCount * TimeScale).ToString("f1") + "hr, " + ((double)ecWindCount / total * 100.0).ToString("f1") + "%";
+				segment4 = pane.AddPieSlice(ecWindCount, ColorWind, Color.White, 100.0f, 0.0, " Wind " );
+				labelPieWind.Text = "Wind,  " + (ecWindCount * TimeScale).ToString("f1") + "hr, " + (ecWindCount / total * 100.0).ToString("f1") + "%";
 				segment4.LabelDetail.FontSpec.Size = 12f;
 				segment4.LabelDetail.Location.AlignH = AlignH.Right;
 				segment4.Fill = new Fill( ColorWind );
@@ -127,8 +126,8 @@ namespace iLog
 			if ( ecOffCount > 0 )
 			{
 				PieItem segment5;
-				segment5 = pane.AddPieSlice((double)ecOffCount, ColorOff, Color.White, 100.0f, 0.0, " Off " );
-				labelPieOff.Text = "Off,  " + (ecOffCount * TimeScale).ToString("f1") + "hr, " + ((double)ecOffCount / total * 100.0).ToString("f1") + "%";
+				segment5 = pane.AddPieSlice(ecOffCount, ColorOff, Color.White, 100.0f, 0.0, " Off " );
+				labelPieOff.Text = "Off,  " + (ecOffCount * TimeScale).ToString("f1") + "hr, " + (ecOffCount / total * 100.0).ToString("f1") + "%";
 				segment5.LabelDetail.FontSpec.Size = 12f;
 				segment5.LabelDetail.Location.AlignH = AlignH.Right;
 				segment5.Fill = new Fill( ColorOff );

@@ -191,10 +191,10 @@ namespace iLog
             MemCurveD.Label.IsVisible = false;
 
             //Fill the labels with info
-            labelAllMemA.Text = "Memory A,  " + (aMemCount * TimeScale).ToString("f1") + "hr, " + ((double)aMemCount / ((double)allMemCount) * 100).ToString("f1") + "%";
-            labelAllMemB.Text = "Memory B,  " + (bMemCount * TimeScale).ToString("f1") + "hr, " + ((double)bMemCount / ((double)allMemCount) * 100).ToString("f1") + "%";
-            labelAllMemC.Text = "Memory C,  " + (cMemCount * TimeScale).ToString("f1") + "hr, " + ((double)cMemCount / ((double)allMemCount) * 100).ToString("f1") + "%";
-            labelAllMemD.Text = "Memory D,  " + (dMemCount * TimeScale).ToString("f1") + "hr, " + ((double)dMemCount / ((double)allMemCount) * 100).ToString("f1") + "%";
+            labelAllMemA.Text = "Memory A,  " + (aMemCount * TimeScale).ToString("f1") + "hr, " + ((double)aMemCount / allMemCount * 100).ToString("f1") + "%";
+            labelAllMemB.Text = "Memory B,  " + (bMemCount * TimeScale).ToString("f1") + "hr, " + ((double)bMemCount / allMemCount * 100).ToString("f1") + "%";
+            labelAllMemC.Text = "Memory C,  " + (cMemCount * TimeScale).ToString("f1") + "hr, " + ((double)cMemCount / allMemCount * 100).ToString("f1") + "%";
+            labelAllMemD.Text = "Memory D,  " + (dMemCount * TimeScale).ToString("f1") + "hr, " + ((double)dMemCount / allMemCount * 100).ToString("f1") + "%";
 
             MemCurveA.Line.Fill = new Fill(ColorA);
             MemCurveB.Line.Fill = new Fill(ColorB);
@@ -261,13 +261,13 @@ namespace iLog
 
 
                 //Fill the labels with info
-                labelAllQuiet.Text = "Quiet,  " + (ecQuietCount * TimeScale).ToString("f1") + "hr, " + ((double)ecQuietCount / ((double)allMemCount) * 100).ToString("f1") + "%";
-                labelAllSpQuiet.Text = "Speech in Quiet,  " + (ecSpeechQCount * TimeScale).ToString("f1") + "hr, " + ((double)ecSpeechQCount / ((double)allMemCount) * 100).ToString("f1") + "%";
-                labelAllMusic.Text = "Music,  " + (ecMusicCount * TimeScale).ToString("f1") + "hr, " + ((double)ecMusicCount / ((double)allMemCount) * 100).ToString("f1") + "%";
-                labelAllNoise.Text = "Noise,  " + (ecNoiseCount * TimeScale).ToString("f1") + "hr, " + ((double)ecNoiseCount / ((double)allMemCount) * 100).ToString("f1") + "%";
-                labelAllSpNoise.Text = "Speech in Noise,  " + (ecSpeechNCount * TimeScale).ToString("f1") + "hr, " + ((double)ecSpeechNCount / ((double)allMemCount) * 100).ToString("f1") + "%";
-                labelAllWind.Text = "Wind,  " + (ecWindCount * TimeScale).ToString("f1") + "hr, " + ((double)ecWindCount / ((double)allMemCount) * 100).ToString("f1") + "%";
-                labelAllOff.Text = "Off,  " + (ecOffCount * TimeScale).ToString("f1") + "hr, " + ((double)ecOffCount / ((double)allMemCount) * 100).ToString("f1") + "%";
+                labelAllQuiet.Text = "Quiet,  " + (ecQuietCount * TimeScale).ToString("f1") + "hr, " + ((double)ecQuietCount / allMemCount * 100).ToString("f1") + "%";
+                labelAllSpQuiet.Text = "Speech in Quiet,  " + (ecSpeechQCount * TimeScale).ToString("f1") + "hr, " + ((double)ecSpeechQCount / allMemCount * 100).ToString("f1") + "%";
+                labelAllMusic.Text = "Music,  " + (ecMusicCount * TimeScale).ToString("f1") + "hr, " + ((double)ecMusicCount / allMemCount * 100).ToString("f1") + "%";
+                labelAllNoise.Text = "Noise,  " + (ecNoiseCount * TimeScale).ToString("f1") + "hr, " + ((double)ecNoiseCount / allMemCount * 100).ToString("f1") + "%";
+                labelAllSpNoise.Text = "Speech in Noise,  " + (ecSpeechNCount * TimeScale).ToString("f1") + "hr, " + ((double)ecSpeechNCount / allMemCount * 100).ToString("f1") + "%";
+                labelAllWind.Text = "Wind,  " + (ecWindCount * TimeScale).ToString("f1") + "hr, " + ((double)ecWindCount / allMemCount * 100).ToString("f1") + "%";
+                labelAllOff.Text = "Off,  " + (ecOffCount * TimeScale).ToString("f1") + "hr, " + ((double)ecOffCount / allMemCount * 100).ToString("f1") + "%";
 
 
 

@@ -327,8 +327,7 @@ namespace iLog
             stats_chart.Legend.IsVisible = false;
 
             
-            double total = 0;
-            total = memAcount + memBcount + memCcount + memDcount;
+            double total = memAcount + memBcount + memCcount + memDcount;
 
             
             PieItem pie1, pie2, pie3, pie4;
