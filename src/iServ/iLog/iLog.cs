@@ -278,7 +278,6 @@ namespace iLog
 
         public object loaddatabase()
         {
-            object functionReturnValue = null;
             try
             {
                 daMessage = new System.Data.OleDb.OleDbDataAdapter(sqlmsgStr, (System.Data.OleDb.OleDbConnection)this.DataBaseConnection);
@@ -308,19 +307,16 @@ namespace iLog
             catch (Exception ex)
             {
                 string theErrorMessage;
-                theErrorMessage = "";
-
                 theErrorMessage = "An error was encountered while loading the database " + "\r\n";
 
                 theErrorMessage = theErrorMessage + "Error Message: " + ex.Message + "\r\n";
                 EventLog.WriteEntry("iLog", theErrorMessage, EventLogEntryType.Error);
             }
-            return functionReturnValue;
+            return null;
         }
 
         public object unloaddatabase()
         {
-            object functionReturnValue = null;
             try
             {
                 if (daMessage != null) { daMessage.Dispose(); };
@@ -348,20 +344,16 @@ namespace iLog
             catch (Exception ex)
             {
                 string theErrorMessage;
-                theErrorMessage = "";
-
                 theErrorMessage = "An error was encountered while unloading the database " + "\r\n";
 
                 theErrorMessage = theErrorMessage + "Error Message: " + ex.Message + "\r\n";
                 EventLog.WriteEntry("iLog", theErrorMessage, EventLogEntryType.Error);
             }
-            return functionReturnValue;
+            return null;
         }
         public int ProcessXMLFile(string myfile)
         {
-            int intReturn = 0;
-
-            XmlTextReader xmlreader = default(XmlTextReader);
+            XmlTextReader xmlreader = null;
             DateTime lastupdate = default(DateTime);
 
             string mydebug = "";
@@ -386,8 +378,6 @@ namespace iLog
             bool myequal;
             bool myfound;
             string tempstring;
-
-            intchange = 0;
 
             try
             {
@@ -426,7 +416,7 @@ namespace iLog
                             }
                         }
 
-                        if ((myequal))
+                        if (myequal)
                         {
                             if (Operators.ConditionalCompareObjectEqual(dtMessage.Rows[intLoop]["JobID"], dmessage["JobID"], false)
                                 & Operators.ConditionalCompareObjectEqual(dtMessage.Rows[intLoop]["MessageSource"], dmessage["MessageSource"], false)
@@ -444,7 +434,6 @@ namespace iLog
                         }
                         else
                         {
-                            tempstring = "";
                             tempstring = Convert.ToString(Interaction.IIf(dtMessage.Rows[intLoop]["MessageSequence"] == (object)System.DBNull.Value, "", dtMessage.Rows[intLoop]["MessageSequence"]));
 
                             if (Operators.ConditionalCompareObjectEqual(tempstring, dmessage["MessageSequence"], false)
@@ -585,10 +574,7 @@ namespace iLog
                                 myupdate = true;
                             }
 
-                            if (!(myupdate))
-                            {
-                            }
-                            else
+                            if (myupdate)
                             {
                                 daJobs.Update(mydt.GetChanges(DataRowState.Modified));
                                 mydt.AcceptChanges();
@@ -628,9 +614,9 @@ namespace iLog
             catch (System.Exception ex)
             {
                 blnErrorOccured = true;
-                if (!(xmlreader == null))
+                if (xmlreader != null)
                 {
-                    if (!(xmlreader.ReadState == ReadState.Closed))
+                    if (xmlreader.ReadState != ReadState.Closed)
                     {
                         xmlreader.Close();
                     }
@@ -645,8 +631,6 @@ namespace iLog
                 }
 
                 string theErrorMessage;
-                theErrorMessage = "";
-
                 theErrorMessage = "An error was encountered while processing the file " + myfile + "\r\n" + "\r\n";
 
                 theErrorMessage = theErrorMessage + "Mode when error occured: " + mydebug + "\r\n";
@@ -661,14 +645,12 @@ namespace iLog
 
             unloaddatabase();
 
-            return intReturn;
+            return 0;
         }
         protected void ProcessEverything()
         {
-            string exportdirectory = this.exportdirectory;
             int i = 0;
             int processcount = System.IO.Directory.GetFiles(exportdirectory, "*.XML").Length - 1;
-            i = 0;
             blnErrorOccured = false;
 
             while (System.IO.Directory.GetFiles(exportdirectory, "*.XML").Length > 0)
@@ -729,7 +711,7 @@ namespace iLog
                     WindowState = FormWindowState.Normal;
                 }
 
-                if (!(System.Windows.Forms.Form.ActiveForm == null))
+                if (System.Windows.Forms.Form.ActiveForm != null)
                 {
                     System.Windows.Forms.Form.ActiveForm.ShowInTaskbar = true;
                 }
