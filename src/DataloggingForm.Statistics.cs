@@ -350,7 +350,7 @@ namespace iLog
                     line.IsClippedToChartRect = true;
                     line.Location.CoordinateFrame = CoordType.XScaleYChartFraction;
                     line.Line.Width = 1.5f;
-                    line.ZOrder = ZOrder.H_BehindAll;
+                    line.ZOrder = ZOrder.D_BehindAxis;
                     zgc.GraphPane.GraphObjList.Add(line);
                 }
             }

@@ -54,6 +54,16 @@ namespace iLog.Tests
             return items.Cast<ToolStripItem>().SingleOrDefault(i => (string)i.Tag == tag);
         }
 
+        // Draws the control and finds the DarkGray line at the hours on the X scale, half way up the chart
+        static void AssertDrawsDarkGrayLineAt(ZedGraphControl zgc, GraphPane pane, double hours)
+        {
+            Bitmap bitmap = new Bitmap(zgc.Width, zgc.Height);
+            zgc.DrawToBitmap(bitmap, new Rectangle(Point.Empty, zgc.Size));
+            RectangleF chart = pane.Chart.Rect;
+            int x = (int)Math.Round(pane.XAxis.Scale.Transform(hours));
+            Assert.Contains(Color.DarkGray.ToArgb(), Enumerable.Range(x - 1, 3).Select(i => bitmap.GetPixel(i, (int)(chart.Top + chart.Height / 2)).ToArgb()));
+        }
+
         [Fact]
         public void Version2LogFillsStatisticsAndCharts()
         {
@@ -114,12 +124,7 @@ namespace iLog.Tests
             using (DataloggingForm form = Open("--Version 2.0--\n0,12,0,-10,60,0\n1,12,0,-10,60,0\n2,12,1,-10,60,0\n3,12,0,-10,60,0\n4,12,0,-10,60,0\n10,20,30,40\n1124\n"))
             {
                 ZedGraphControl zgc = Find<ZedGraphControl>(form, "zedGraphControlMemA");
-                GraphPane pane = zgc.MasterPane.PaneList[1];
-                Bitmap bitmap = new Bitmap(zgc.Width, zgc.Height);
-                zgc.DrawToBitmap(bitmap, new Rectangle(Point.Empty, zgc.Size));
-                RectangleF chart = pane.Chart.Rect;
-                int x = (int)Math.Round(pane.XAxis.Scale.Transform(2.56));
-                Assert.Contains(Color.DarkGray.ToArgb(), Enumerable.Range(x - 1, 3).Select(i => bitmap.GetPixel(i, (int)(chart.Top + chart.Height / 2)).ToArgb()));
+                AssertDrawsDarkGrayLineAt(zgc, zgc.MasterPane.PaneList[1], 2.56);
             }
         }
 
@@ -168,6 +173,7 @@ namespace iLog.Tests
                     Item(OpenMenu(zgc), "show_Sessions").PerformClick();
 
                     Assert.Equal(6.4, zgc.GraphPane.GraphObjList.OfType<LineObj>().Single().Location.X, 6);
+                    AssertDrawsDarkGrayLineAt(zgc, zgc.GraphPane, 6.4);
                     Assert.True(average.Visible);
                     Assert.Equal((8 * 1.28 / 2).ToString() + " hr", average.Text);
                     Assert.False(Item(OpenMenu(zgc), "show_Sessions").Enabled);
